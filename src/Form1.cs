@@ -9,6 +9,11 @@ namespace branoro
 {
     public partial class Form1 : Form
     {
+        public Form1()
+        {
+            InitializeComponent();
+        }
+
         //그레이트소드 탭 레이아웃
         private void InitializeComponentPart4()
         {
@@ -1355,6 +1360,718 @@ namespace branoro
             this.button244.Name = "button244";
             this.button244.Size = new Size(55, 19);
             this.button244.TabIndex = 516;
+        }
+
+        private void 연풍AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 연풍누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 무빙샷최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 연풍_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 파진AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 파진누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 쓰러스트킥최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 쓰러스트킥_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 밴딩샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 밴딩샷누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 밴딩샷최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 밴딩샷_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 서든플린치AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 서든플린치누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 서든플린치최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 서든플린치_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 듀얼링크AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 듀얼링크누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 듀얼링크최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 듀얼링크_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 센세이션AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 센세이션누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 센세이션최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 센세이션_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 밴드서포트AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 밴드서포트누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 밴드서포트최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 밴드서포트_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 섬격창AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 섬격창누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 속사최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 섬격창_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 일섬AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 일섬누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 활변형최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 활변형_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 매그넘샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 매그넘샷누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 매그넘샷최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 매그넘샷_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 애로우스톰AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 애로우스톰누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 애로우스톰최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 애로우스톰_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 멀티스나이핑AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 멀티스나이핑누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 멀티스나이핑최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 멀티스나이핑_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 인사이트AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 인사이트누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 인사이트최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 인사이트_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 거스팅볼트AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 거스팅볼트누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 거스팅볼트최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 거스팅볼트_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 고정샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 고정샷누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 고정샷최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 고정샷_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 스핀킥AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 스핀킥누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 스핀킥최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 스핀킥_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 마운팅AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 마운팅누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 마운팅최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 마운팅_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 와이어AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 와이어회피누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 와이어회피최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 와이어회피_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 스핀스매시AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 스핀스매시누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 스핀스매시최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 스핀스매시_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 컴뱃AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 컴뱃현재AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 컴뱃최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 컴뱃마스터리_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 디펜스AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 디펜스현재AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 디펜스최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 디펜스_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 메디테이션AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 메디테이션누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 메디테이션최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 메디테이션_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 근성훈련AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 근성훈련누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 근성훈련최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 근성훈련_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 크리AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 크리현재AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 크리최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 크리_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 스매시AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 스매시현재AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 스매시최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 스매시_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 지능개발AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 지능개발누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 지능개발최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 지능개발_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 완력훈련AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 완력훈련누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 완력훈련최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 완력훈련_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 스톤스킨AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 스톤스킨누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 스톤스킨최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 스톤스킨_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 민첩훈련AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 민첩훈련누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 민첩훈련최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 민첩훈련_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 서서버티기AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 서서버티기누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 서서버티기최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 서서버티기_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 캠파AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 캠파누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 캠파최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 캠프파이어_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 생명력AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 생명력누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 생명력최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 생명력_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 천옷AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 천옷누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 천옷최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 천옷수련_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 보조무기AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 보조무기누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 보조무기최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 보조무기_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 보우AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 보우누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 보우최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 보우마스터리_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 전투호흡AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 전투호흡누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 전투호흡최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 전투호흡_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 행불AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 행불누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 행불최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 행불버티기_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 스태AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 스태누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 스태최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 스태마스터리_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 중갑AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 중갑누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 중갑최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 중갑숙련_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 플레이트AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 플레이트누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 플레이트최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 플레이트_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 생포AP선택_SelectedIndexChanged_1(object sender, EventArgs e)
+        {
+        }
+
+        private void 생포누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 생포최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 생명력포션_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 경갑AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 경갑누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 경갑최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 경갑_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 무게AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 무게누적AP_SelectedIndexChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 무게최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 무게견디기_Click(object sender, EventArgs e)
+        {
+        }
+
+        private void 보우계열최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 공통스킬최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 수련계열최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 회복계열최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 장비계열최종AP_TextChanged(object sender, EventArgs e)
+        {
+        }
+
+        private void 총ap계산_Click(object sender, EventArgs e)
+        {
         }
     }
 }
