@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.ComponentModel;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 
 
@@ -12,6 +13,34 @@ namespace branoro
         public Form1()
         {
             InitializeComponent();
+        }
+
+        // 랭크 한 단계의 AP, 콤보 순서대로 (0 = 랭크 없음, 1 = F … 6 = A, 7 = 9 … 13 = 3): 모든 스킬이 이 표를 쓴다
+        private readonly int[] 랭크별AP = { 0, 1, 2, 3, 4, 5, 6, 8, 10, 12, 14, 16, 18, 20 };
+
+        // F부터 그 랭크까지 모든 단계의 AP
+        private int 랭크누적AP(int 랭크)
+        {
+            return 랭크별AP.Take(랭크 + 1).Sum();
+        }
+
+        private void 선택랭크변경(ComboBox 선택랭크, TextBox 선택AP, TextBox 선택누적AP, ComboBox 누적랭크, TextBox 누적AP, TextBox 최종AP)
+        {
+            선택AP.Text = 랭크별AP[선택랭크.SelectedIndex].ToString();
+            선택누적AP.Text = 랭크누적AP(선택랭크.SelectedIndex).ToString();
+            누적랭크.Enabled = true;
+            최종AP계산(선택누적AP, 누적AP, 최종AP);
+        }
+
+        private void 누적랭크변경(TextBox 선택누적AP, ComboBox 누적랭크, TextBox 누적AP, TextBox 최종AP)
+        {
+            누적AP.Text = 랭크누적AP(누적랭크.SelectedIndex).ToString();
+            최종AP계산(선택누적AP, 누적AP, 최종AP);
+        }
+
+        private void 최종AP계산(TextBox 선택누적AP, TextBox 누적AP, TextBox 최종AP)
+        {
+            최종AP.Text = (int.Parse(선택누적AP.Text) - int.Parse(누적AP.Text)).ToString();
         }
 
         //그레이트소드 탭 레이아웃
@@ -1364,10 +1393,12 @@ namespace branoro
 
         private void 연풍AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(공격연쇄AP선택, 연풍AP, 연풍선택AP, 연풍누적AP, 연풍유저누적AP, 연풍최종AP);
         }
 
         private void 연풍누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(연풍선택AP, 연풍누적AP, 연풍유저누적AP, 연풍최종AP);
         }
 
         private void 무빙샷최종AP_TextChanged(object sender, EventArgs e)
@@ -1380,10 +1411,12 @@ namespace branoro
 
         private void 파진AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(봉쇄AP선택, 파진AP, 파진선택AP, 파진누적AP, 파진유저누적AP, 파진최종AP);
         }
 
         private void 파진누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(파진선택AP, 파진누적AP, 파진유저누적AP, 파진최종AP);
         }
 
         private void 쓰러스트킥최종AP_TextChanged(object sender, EventArgs e)
@@ -1396,10 +1429,12 @@ namespace branoro
 
         private void 밴딩샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(기합베기AP선택, 밴딩샷AP, 밴딩샷선택AP, 밴딩샷누적AP, 밴딩샷유저누적AP, 밴딩샷최종AP);
         }
 
         private void 밴딩샷누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(밴딩샷선택AP, 밴딩샷누적AP, 밴딩샷유저누적AP, 밴딩샷최종AP);
         }
 
         private void 밴딩샷최종AP_TextChanged(object sender, EventArgs e)
@@ -1412,10 +1447,12 @@ namespace branoro
 
         private void 서든플린치AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(붕괴AP선택, 서든플린치AP, 서든플린치선택AP, 서든플린치누적AP, 서든플린치유저누적AP, 서든플린치최종AP);
         }
 
         private void 서든플린치누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(서든플린치선택AP, 서든플린치누적AP, 서든플린치유저누적AP, 서든플린치최종AP);
         }
 
         private void 서든플린치최종AP_TextChanged(object sender, EventArgs e)
@@ -1428,10 +1465,12 @@ namespace branoro
 
         private void 듀얼링크AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(필살의일격AP선택, 듀얼링크AP, 듀얼링크선택AP, 듀얼링크누적AP, 듀얼링크유저누적AP, 듀얼링크최종AP);
         }
 
         private void 듀얼링크누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(듀얼링크선택AP, 듀얼링크누적AP, 듀얼링크유저누적AP, 듀얼링크최종AP);
         }
 
         private void 듀얼링크최종AP_TextChanged(object sender, EventArgs e)
@@ -1444,10 +1483,12 @@ namespace branoro
 
         private void 센세이션AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(맹습AP선택, 센세이션AP, 센세이션선택AP, 센세이션누적AP, 센세이션유저누적AP, 센세이션최종AP);
         }
 
         private void 센세이션누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(센세이션선택AP, 센세이션누적AP, 센세이션유저누적AP, 센세이션최종AP);
         }
 
         private void 센세이션최종AP_TextChanged(object sender, EventArgs e)
@@ -1460,10 +1501,12 @@ namespace branoro
 
         private void 밴드서포트AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(한계초월AP선택, 밴드서포트AP, 밴드서포트선택AP, 밴드서포트누적AP, 밴드서포트유저누적AP, 밴드서포트최종AP);
         }
 
         private void 밴드서포트누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(밴드서포트선택AP, 밴드서포트누적AP, 밴드서포트유저누적AP, 밴드서포트최종AP);
         }
 
         private void 밴드서포트최종AP_TextChanged(object sender, EventArgs e)
@@ -1476,10 +1519,12 @@ namespace branoro
 
         private void 섬격창AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(철벽AP선택, 섬격창AP, 섬격창선택AP, 섬격창누적AP, 섬격창유저누적AP, 섬격창최종AP);
         }
 
         private void 섬격창누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(섬격창선택AP, 섬격창누적AP, 섬격창유저누적AP, 섬격창최종AP);
         }
 
         private void 속사최종AP_TextChanged(object sender, EventArgs e)
@@ -1492,10 +1537,12 @@ namespace branoro
 
         private void 일섬AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(심판AP선택, 일섬AP, 일섬선택AP, 일섬누적AP, 일섬유저누적AP, 일섬최종AP);
         }
 
         private void 일섬누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(일섬선택AP, 일섬누적AP, 일섬유저누적AP, 일섬최종AP);
         }
 
         private void 활변형최종AP_TextChanged(object sender, EventArgs e)
@@ -1508,10 +1555,12 @@ namespace branoro
 
         private void 매그넘샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(공격쳐내기AP선택, 매그넘샷AP, 매그넘샷선택AP, 매그넘샷누적AP, 매그넘샷유저누적AP, 매그넘샷최종AP);
         }
 
         private void 매그넘샷누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(매그넘샷선택AP, 매그넘샷누적AP, 매그넘샷유저누적AP, 매그넘샷최종AP);
         }
 
         private void 매그넘샷최종AP_TextChanged(object sender, EventArgs e)
@@ -1524,10 +1573,12 @@ namespace branoro
 
         private void 애로우스톰AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(처형AP선택, 애로우스톰AP, 애로우스톰선택AP, 애로우스톰누적AP, 애로우스톰유저누적AP, 애로우스톰최종AP);
         }
 
         private void 애로우스톰누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(애로우스톰선택AP, 애로우스톰누적AP, 애로우스톰유저누적AP, 애로우스톰최종AP);
         }
 
         private void 애로우스톰최종AP_TextChanged(object sender, EventArgs e)
@@ -1540,10 +1591,12 @@ namespace branoro
 
         private void 멀티스나이핑AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(신월AP선택, 멀티스나이핑AP, 멀티스나이핑선택AP, 멀티스나이핑누적AP, 멀티스나이핑유저누적AP, 멀티스나이핑최종AP);
         }
 
         private void 멀티스나이핑누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(멀티스나이핑선택AP, 멀티스나이핑누적AP, 멀티스나이핑유저누적AP, 멀티스나이핑최종AP);
         }
 
         private void 멀티스나이핑최종AP_TextChanged(object sender, EventArgs e)
@@ -1556,10 +1609,12 @@ namespace branoro
 
         private void 인사이트AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(광폭화AP선택, 인사이트AP, 인사이트선택AP, 인사이트누적AP, 인사이트유저누적AP, 인사이트최종AP);
         }
 
         private void 인사이트누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(인사이트선택AP, 인사이트누적AP, 인사이트유저누적AP, 인사이트최종AP);
         }
 
         private void 인사이트최종AP_TextChanged(object sender, EventArgs e)
@@ -1572,10 +1627,12 @@ namespace branoro
 
         private void 거스팅볼트AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(절명AP선택, 거스팅볼트AP, 거스팅볼트선택AP, 거스팅볼트누적AP, 거스팅볼트유저누적AP, 거스팅볼트최종AP);
         }
 
         private void 거스팅볼트누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(거스팅볼트선택AP, 거스팅볼트누적AP, 거스팅볼트유저누적AP, 거스팅볼트최종AP);
         }
 
         private void 거스팅볼트최종AP_TextChanged(object sender, EventArgs e)
@@ -1588,10 +1645,12 @@ namespace branoro
 
         private void 고정샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(돌격AP선택, 고정샷AP, 고정샷선택AP, 고정샷누적AP, 고정샷유저누적AP, 고정샷최종AP);
         }
 
         private void 고정샷누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(고정샷선택AP, 고정샷누적AP, 고정샷유저누적AP, 고정샷최종AP);
         }
 
         private void 고정샷최종AP_TextChanged(object sender, EventArgs e)
@@ -1604,10 +1663,12 @@ namespace branoro
 
         private void 스핀킥AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(복수AP선택, 스핀킥AP, 스핀킥선택AP, 스핀킥누적AP, 스핀킥유저누적AP, 스핀킥최종AP);
         }
 
         private void 스핀킥누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(스핀킥선택AP, 스핀킥누적AP, 스핀킥유저누적AP, 스핀킥최종AP);
         }
 
         private void 스핀킥최종AP_TextChanged(object sender, EventArgs e)
@@ -1620,10 +1681,12 @@ namespace branoro
 
         private void 마운팅AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(소용돌이AP선택, 마운팅AP, 마운팅선택AP, 마운팅누적AP, 마운팅유저누적AP, 마운팅최종AP);
         }
 
         private void 마운팅누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(마운팅선택AP, 마운팅누적AP, 마운팅유저누적AP, 마운팅최종AP);
         }
 
         private void 마운팅최종AP_TextChanged(object sender, EventArgs e)
@@ -1636,10 +1699,12 @@ namespace branoro
 
         private void 와이어AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(학살AP선택, 와이어회피AP, 와이어회피선택AP, 와이어회피누적AP, 와이어회피유저누적AP, 와이어회피최종AP);
         }
 
         private void 와이어회피누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(와이어회피선택AP, 와이어회피누적AP, 와이어회피유저누적AP, 와이어회피최종AP);
         }
 
         private void 와이어회피최종AP_TextChanged(object sender, EventArgs e)
@@ -1652,10 +1717,12 @@ namespace branoro
 
         private void 스핀스매시AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(만월AP선택, 스핀스매시AP, 스핀스매시선택AP, 스핀스매시누적AP, 스핀스매시유저누적AP, 스핀스매시최종AP);
         }
 
         private void 스핀스매시누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(스핀스매시선택AP, 스핀스매시누적AP, 스핀스매시유저누적AP, 스핀스매시최종AP);
         }
 
         private void 스핀스매시최종AP_TextChanged(object sender, EventArgs e)
@@ -1668,10 +1735,12 @@ namespace branoro
 
         private void 컴뱃AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(컴뱃AP선택, 컴뱃AP, 컴뱃누적AP, 컴뱃현재AP, 컴뱃유저누적AP, 컴뱃최종AP);
         }
 
         private void 컴뱃현재AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(컴뱃누적AP, 컴뱃현재AP, 컴뱃유저누적AP, 컴뱃최종AP);
         }
 
         private void 컴뱃최종AP_TextChanged(object sender, EventArgs e)
@@ -1684,10 +1753,12 @@ namespace branoro
 
         private void 디펜스AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(디펜스AP선택, 디펜스AP, 디펜스누적AP, 디펜스현재AP, 디펜스유저누적AP, 디펜스최종AP);
         }
 
         private void 디펜스현재AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(디펜스누적AP, 디펜스현재AP, 디펜스유저누적AP, 디펜스최종AP);
         }
 
         private void 디펜스최종AP_TextChanged(object sender, EventArgs e)
@@ -1700,10 +1771,12 @@ namespace branoro
 
         private void 메디테이션AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(메디테이션AP선택, 메디테이션AP, 메디테이션선택AP, 메디테이션누적AP, 메디테이션유저누적AP, 메디테이션최종AP);
         }
 
         private void 메디테이션누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(메디테이션선택AP, 메디테이션누적AP, 메디테이션유저누적AP, 메디테이션최종AP);
         }
 
         private void 메디테이션최종AP_TextChanged(object sender, EventArgs e)
@@ -1716,10 +1789,12 @@ namespace branoro
 
         private void 근성훈련AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(근성훈련AP선택, 근성훈련AP, 근성훈련선택AP, 근성훈련누적AP, 근성훈련유저누적AP, 근성훈련최종AP);
         }
 
         private void 근성훈련누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(근성훈련선택AP, 근성훈련누적AP, 근성훈련유저누적AP, 근성훈련최종AP);
         }
 
         private void 근성훈련최종AP_TextChanged(object sender, EventArgs e)
@@ -1732,10 +1807,12 @@ namespace branoro
 
         private void 크리AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(크리AP선택, 크리AP, 크리누적AP, 크리현재AP, 크리유저누적AP, 크리최종AP);
         }
 
         private void 크리현재AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(크리누적AP, 크리현재AP, 크리유저누적AP, 크리최종AP);
         }
 
         private void 크리최종AP_TextChanged(object sender, EventArgs e)
@@ -1748,10 +1825,12 @@ namespace branoro
 
         private void 스매시AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(스매시AP선택, 스매시AP, 스매시누적AP, 스매시현재AP, 스매시유저누적AP, 스매시최종AP);
         }
 
         private void 스매시현재AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(스매시누적AP, 스매시현재AP, 스매시유저누적AP, 스매시최종AP);
         }
 
         private void 스매시최종AP_TextChanged(object sender, EventArgs e)
@@ -1764,10 +1843,12 @@ namespace branoro
 
         private void 지능개발AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(지능개발AP선택, 지능개발AP, 지능개발선택AP, 지능개발누적AP, 지능훈련유저누적AP, 지능개발최종AP);
         }
 
         private void 지능개발누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(지능개발선택AP, 지능개발누적AP, 지능훈련유저누적AP, 지능개발최종AP);
         }
 
         private void 지능개발최종AP_TextChanged(object sender, EventArgs e)
@@ -1780,10 +1861,12 @@ namespace branoro
 
         private void 완력훈련AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(완력훈련AP선택, 완력훈련AP, 완력훈련선택AP, 완력훈련누적AP, 완력훈련유저누적AP, 완력훈련최종AP);
         }
 
         private void 완력훈련누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(완력훈련선택AP, 완력훈련누적AP, 완력훈련유저누적AP, 완력훈련최종AP);
         }
 
         private void 완력훈련최종AP_TextChanged(object sender, EventArgs e)
@@ -1796,10 +1879,12 @@ namespace branoro
 
         private void 스톤스킨AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(스톤스킨AP선택, 스톤스킨AP, 스톤스킨선택AP, 스톤스킨누적AP, 스톤스킨유저누적AP, 스톤스킨최종AP);
         }
 
         private void 스톤스킨누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(스톤스킨선택AP, 스톤스킨누적AP, 스톤스킨유저누적AP, 스톤스킨최종AP);
         }
 
         private void 스톤스킨최종AP_TextChanged(object sender, EventArgs e)
@@ -1812,10 +1897,12 @@ namespace branoro
 
         private void 민첩훈련AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(민첩훈련AP선택, 민첩훈련AP, 민첩훈련선택AP, 민첩훈련누적AP, 민첩훈련유저누적AP, 민첩훈련최종AP);
         }
 
         private void 민첩훈련누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(민첩훈련선택AP, 민첩훈련누적AP, 민첩훈련유저누적AP, 민첩훈련최종AP);
         }
 
         private void 민첩훈련최종AP_TextChanged(object sender, EventArgs e)
@@ -1828,10 +1915,12 @@ namespace branoro
 
         private void 서서버티기AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(서서버티기AP선택, 서서버티기AP, 서서버티기선택AP, 서서버티기누적AP, 서서버티기유저누적AP, 서서버티기최종AP);
         }
 
         private void 서서버티기누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(서서버티기선택AP, 서서버티기누적AP, 서서버티기유저누적AP, 서서버티기최종AP);
         }
 
         private void 서서버티기최종AP_TextChanged(object sender, EventArgs e)
@@ -1844,10 +1933,12 @@ namespace branoro
 
         private void 캠파AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(캠파AP선택, 캠파AP, 캠파선택AP, 캠파누적AP, 캠파유저누적AP, 캠파최종AP);
         }
 
         private void 캠파누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(캠파선택AP, 캠파누적AP, 캠파유저누적AP, 캠파최종AP);
         }
 
         private void 캠파최종AP_TextChanged(object sender, EventArgs e)
@@ -1860,10 +1951,12 @@ namespace branoro
 
         private void 생명력AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(생명력AP선택, 생명력AP, 생명력선택AP, 생명력누적AP, 생명력유저누적AP, 생명력최종AP);
         }
 
         private void 생명력누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(생명력선택AP, 생명력누적AP, 생명력유저누적AP, 생명력최종AP);
         }
 
         private void 생명력최종AP_TextChanged(object sender, EventArgs e)
@@ -1876,10 +1969,12 @@ namespace branoro
 
         private void 천옷AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(천옷AP선택, 천옷AP, 천옷선택AP, 천옷누적AP, 천옷유저누적AP, 천옷최종AP);
         }
 
         private void 천옷누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(천옷선택AP, 천옷누적AP, 천옷유저누적AP, 천옷최종AP);
         }
 
         private void 천옷최종AP_TextChanged(object sender, EventArgs e)
@@ -1892,10 +1987,12 @@ namespace branoro
 
         private void 보조무기AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(보조무기AP선택, 보조무기AP, 보조무기선택AP, 보조무기누적AP, 보조무기유저누적AP, 보조무기최종AP);
         }
 
         private void 보조무기누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(보조무기선택AP, 보조무기누적AP, 보조무기유저누적AP, 보조무기최종AP);
         }
 
         private void 보조무기최종AP_TextChanged(object sender, EventArgs e)
@@ -1908,10 +2005,12 @@ namespace branoro
 
         private void 보우AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(배틀글레이브AP선택, 보우AP, 보우선택AP, 보우누적AP, 보우유저누적AP, 보우최종AP);
         }
 
         private void 보우누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(보우선택AP, 보우누적AP, 보우유저누적AP, 보우최종AP);
         }
 
         private void 보우최종AP_TextChanged(object sender, EventArgs e)
@@ -1924,10 +2023,12 @@ namespace branoro
 
         private void 전투호흡AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(전투호흡AP선택, 전투호흡AP, 전투호흡선택AP, 전투호흡누적AP, 전투호흡유저누적AP, 전투호흡최종AP);
         }
 
         private void 전투호흡누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(전투호흡선택AP, 전투호흡누적AP, 전투호흡유저누적AP, 전투호흡최종AP);
         }
 
         private void 전투호흡최종AP_TextChanged(object sender, EventArgs e)
@@ -1940,10 +2041,12 @@ namespace branoro
 
         private void 행불AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(행불AP선택, 행불AP, 행불선택AP, 행불누적AP, 행불유저누적AP, 행불최종AP);
         }
 
         private void 행불누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(행불선택AP, 행불누적AP, 행불유저누적AP, 행불최종AP);
         }
 
         private void 행불최종AP_TextChanged(object sender, EventArgs e)
@@ -1956,10 +2059,12 @@ namespace branoro
 
         private void 스태AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(스태AP선택, 스태AP, 스태선택AP, 스태누적AP, 스태유저누적AP, 스태최종AP);
         }
 
         private void 스태누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(스태선택AP, 스태누적AP, 스태유저누적AP, 스태최종AP);
         }
 
         private void 스태최종AP_TextChanged(object sender, EventArgs e)
@@ -1972,10 +2077,12 @@ namespace branoro
 
         private void 중갑AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(중갑AP선택, 중갑AP, 중갑선택AP, 중갑누적AP, 중갑유저누적AP, 중갑최종AP);
         }
 
         private void 중갑누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(중갑선택AP, 중갑누적AP, 중갑유저누적AP, 중갑최종AP);
         }
 
         private void 중갑최종AP_TextChanged(object sender, EventArgs e)
@@ -1988,10 +2095,12 @@ namespace branoro
 
         private void 플레이트AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(플레이트AP선택, 플레이트AP, 플레이트선택AP, 플레이트누적AP, 플레이트유저누적AP, 플레이트최종AP);
         }
 
         private void 플레이트누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(플레이트선택AP, 플레이트누적AP, 플레이트유저누적AP, 플레이트최종AP);
         }
 
         private void 플레이트최종AP_TextChanged(object sender, EventArgs e)
@@ -2004,10 +2113,12 @@ namespace branoro
 
         private void 생포AP선택_SelectedIndexChanged_1(object sender, EventArgs e)
         {
+            선택랭크변경(생포AP선택, 생포AP, 생포선택AP, 생포누적AP, 생포유저누적AP, 생포최종AP);
         }
 
         private void 생포누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(생포선택AP, 생포누적AP, 생포유저누적AP, 생포최종AP);
         }
 
         private void 생포최종AP_TextChanged(object sender, EventArgs e)
@@ -2020,10 +2131,12 @@ namespace branoro
 
         private void 경갑AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(경갑AP선택, 경갑AP, 경갑선택AP, 경갑누적AP, 경갑유저누적AP, 경갑최종AP);
         }
 
         private void 경갑누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(경갑선택AP, 경갑누적AP, 경갑유저누적AP, 경갑최종AP);
         }
 
         private void 경갑최종AP_TextChanged(object sender, EventArgs e)
@@ -2036,10 +2149,12 @@ namespace branoro
 
         private void 무게AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
+            선택랭크변경(무게AP선택, 무게AP, 무게선택AP, 무게누적AP, 무게유저누적AP, 무게최종AP);
         }
 
         private void 무게누적AP_SelectedIndexChanged(object sender, EventArgs e)
         {
+            누적랭크변경(무게선택AP, 무게누적AP, 무게유저누적AP, 무게최종AP);
         }
 
         private void 무게최종AP_TextChanged(object sender, EventArgs e)
