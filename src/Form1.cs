@@ -43,6 +43,42 @@ namespace branoro
             최종AP.Text = (int.Parse(선택누적AP.Text) - int.Parse(누적AP.Text)).ToString();
         }
 
+        private int 합계(params TextBox[] 칸들)
+        {
+            return 칸들.Sum(칸 => int.Parse(칸.Text));
+        }
+
+        private void 보우계열합계()
+        {
+            보우계열최종AP.Text = 합계(연풍최종AP, 파진최종AP, 밴딩샷최종AP, 서든플린치최종AP, 듀얼링크최종AP,
+                센세이션최종AP, 밴드서포트최종AP, 섬격창최종AP, 일섬최종AP, 매그넘샷최종AP,
+                애로우스톰최종AP, 멀티스나이핑최종AP, 인사이트최종AP, 거스팅볼트최종AP, 고정샷최종AP,
+                스핀킥최종AP, 마운팅최종AP, 와이어회피최종AP, 스핀스매시최종AP).ToString();
+        }
+
+        private void 공통스킬합계()
+        {
+            공통스킬최종AP.Text = 합계(컴뱃최종AP, 디펜스최종AP, 크리최종AP, 스매시최종AP).ToString();
+        }
+
+        private void 수련계열합계()
+        {
+            수련계열최종AP.Text = 합계(메디테이션최종AP, 근성훈련최종AP, 지능개발최종AP, 완력훈련최종AP, 스톤스킨최종AP,
+                민첩훈련최종AP).ToString();
+        }
+
+        private void 회복계열합계()
+        {
+            회복계열최종AP.Text = 합계(서서버티기최종AP, 캠파최종AP, 생명력최종AP, 전투호흡최종AP, 행불최종AP,
+                스태최종AP, 생포최종AP).ToString();
+        }
+
+        private void 장비계열합계()
+        {
+            장비계열최종AP.Text = 합계(천옷최종AP, 보조무기최종AP, 보우최종AP, 중갑최종AP, 플레이트최종AP,
+                경갑최종AP, 무게최종AP).ToString();
+        }
+
         //그레이트소드 탭 레이아웃
         private void InitializeComponentPart4()
         {
@@ -1403,6 +1439,7 @@ namespace branoro
 
         private void 무빙샷최종AP_TextChanged(object sender, EventArgs e)
         {
+            보우계열합계();
         }
 
         private void 연풍_Click(object sender, EventArgs e)
@@ -1421,6 +1458,7 @@ namespace branoro
 
         private void 쓰러스트킥최종AP_TextChanged(object sender, EventArgs e)
         {
+            보우계열합계();
         }
 
         private void 쓰러스트킥_Click(object sender, EventArgs e)
@@ -1439,6 +1477,7 @@ namespace branoro
 
         private void 밴딩샷최종AP_TextChanged(object sender, EventArgs e)
         {
+            보우계열합계();
         }
 
         private void 밴딩샷_Click(object sender, EventArgs e)
@@ -1457,6 +1496,7 @@ namespace branoro
 
         private void 서든플린치최종AP_TextChanged(object sender, EventArgs e)
         {
+            보우계열합계();
         }
 
         private void 서든플린치_Click(object sender, EventArgs e)
@@ -1475,6 +1515,7 @@ namespace branoro
 
         private void 듀얼링크최종AP_TextChanged(object sender, EventArgs e)
         {
+            보우계열합계();
         }
 
         private void 듀얼링크_Click(object sender, EventArgs e)
@@ -1493,6 +1534,7 @@ namespace branoro
 
         private void 센세이션최종AP_TextChanged(object sender, EventArgs e)
         {
+            보우계열합계();
         }
 
         private void 센세이션_Click(object sender, EventArgs e)
@@ -1511,6 +1553,7 @@ namespace branoro
 
         private void 밴드서포트최종AP_TextChanged(object sender, EventArgs e)
         {
+            보우계열합계();
         }
 
         private void 밴드서포트_Click(object sender, EventArgs e)
@@ -1529,6 +1572,7 @@ namespace branoro
 
         private void 속사최종AP_TextChanged(object sender, EventArgs e)
         {
+            보우계열합계();
         }
 
         private void 섬격창_Click(object sender, EventArgs e)
@@ -1547,6 +1591,7 @@ namespace branoro
 
         private void 활변형최종AP_TextChanged(object sender, EventArgs e)
         {
+            보우계열합계();
         }
 
         private void 활변형_Click(object sender, EventArgs e)
@@ -1565,6 +1610,7 @@ namespace branoro
 
         private void 매그넘샷최종AP_TextChanged(object sender, EventArgs e)
         {
+            보우계열합계();
         }
 
         private void 매그넘샷_Click(object sender, EventArgs e)
@@ -1583,6 +1629,7 @@ namespace branoro
 
         private void 애로우스톰최종AP_TextChanged(object sender, EventArgs e)
         {
+            보우계열합계();
         }
 
         private void 애로우스톰_Click(object sender, EventArgs e)
@@ -1601,6 +1648,7 @@ namespace branoro
 
         private void 멀티스나이핑최종AP_TextChanged(object sender, EventArgs e)
         {
+            보우계열합계();
         }
 
         private void 멀티스나이핑_Click(object sender, EventArgs e)
@@ -1619,6 +1667,7 @@ namespace branoro
 
         private void 인사이트최종AP_TextChanged(object sender, EventArgs e)
         {
+            보우계열합계();
         }
 
         private void 인사이트_Click(object sender, EventArgs e)
@@ -1637,6 +1686,7 @@ namespace branoro
 
         private void 거스팅볼트최종AP_TextChanged(object sender, EventArgs e)
         {
+            보우계열합계();
         }
 
         private void 거스팅볼트_Click(object sender, EventArgs e)
@@ -1655,6 +1705,7 @@ namespace branoro
 
         private void 고정샷최종AP_TextChanged(object sender, EventArgs e)
         {
+            보우계열합계();
         }
 
         private void 고정샷_Click(object sender, EventArgs e)
@@ -1673,6 +1724,7 @@ namespace branoro
 
         private void 스핀킥최종AP_TextChanged(object sender, EventArgs e)
         {
+            보우계열합계();
         }
 
         private void 스핀킥_Click(object sender, EventArgs e)
@@ -1691,6 +1743,7 @@ namespace branoro
 
         private void 마운팅최종AP_TextChanged(object sender, EventArgs e)
         {
+            보우계열합계();
         }
 
         private void 마운팅_Click(object sender, EventArgs e)
@@ -1709,6 +1762,7 @@ namespace branoro
 
         private void 와이어회피최종AP_TextChanged(object sender, EventArgs e)
         {
+            보우계열합계();
         }
 
         private void 와이어회피_Click(object sender, EventArgs e)
@@ -1727,6 +1781,7 @@ namespace branoro
 
         private void 스핀스매시최종AP_TextChanged(object sender, EventArgs e)
         {
+            보우계열합계();
         }
 
         private void 스핀스매시_Click(object sender, EventArgs e)
@@ -1745,6 +1800,7 @@ namespace branoro
 
         private void 컴뱃최종AP_TextChanged(object sender, EventArgs e)
         {
+            공통스킬합계();
         }
 
         private void 컴뱃마스터리_Click(object sender, EventArgs e)
@@ -1763,6 +1819,7 @@ namespace branoro
 
         private void 디펜스최종AP_TextChanged(object sender, EventArgs e)
         {
+            공통스킬합계();
         }
 
         private void 디펜스_Click(object sender, EventArgs e)
@@ -1781,6 +1838,7 @@ namespace branoro
 
         private void 메디테이션최종AP_TextChanged(object sender, EventArgs e)
         {
+            수련계열합계();
         }
 
         private void 메디테이션_Click(object sender, EventArgs e)
@@ -1799,6 +1857,7 @@ namespace branoro
 
         private void 근성훈련최종AP_TextChanged(object sender, EventArgs e)
         {
+            수련계열합계();
         }
 
         private void 근성훈련_Click(object sender, EventArgs e)
@@ -1817,6 +1876,7 @@ namespace branoro
 
         private void 크리최종AP_TextChanged(object sender, EventArgs e)
         {
+            공통스킬합계();
         }
 
         private void 크리_Click(object sender, EventArgs e)
@@ -1835,6 +1895,7 @@ namespace branoro
 
         private void 스매시최종AP_TextChanged(object sender, EventArgs e)
         {
+            공통스킬합계();
         }
 
         private void 스매시_Click(object sender, EventArgs e)
@@ -1853,6 +1914,7 @@ namespace branoro
 
         private void 지능개발최종AP_TextChanged(object sender, EventArgs e)
         {
+            수련계열합계();
         }
 
         private void 지능개발_Click(object sender, EventArgs e)
@@ -1871,6 +1933,7 @@ namespace branoro
 
         private void 완력훈련최종AP_TextChanged(object sender, EventArgs e)
         {
+            수련계열합계();
         }
 
         private void 완력훈련_Click(object sender, EventArgs e)
@@ -1889,6 +1952,7 @@ namespace branoro
 
         private void 스톤스킨최종AP_TextChanged(object sender, EventArgs e)
         {
+            수련계열합계();
         }
 
         private void 스톤스킨_Click(object sender, EventArgs e)
@@ -1907,6 +1971,7 @@ namespace branoro
 
         private void 민첩훈련최종AP_TextChanged(object sender, EventArgs e)
         {
+            수련계열합계();
         }
 
         private void 민첩훈련_Click(object sender, EventArgs e)
@@ -1925,6 +1990,7 @@ namespace branoro
 
         private void 서서버티기최종AP_TextChanged(object sender, EventArgs e)
         {
+            회복계열합계();
         }
 
         private void 서서버티기_Click(object sender, EventArgs e)
@@ -1943,6 +2009,7 @@ namespace branoro
 
         private void 캠파최종AP_TextChanged(object sender, EventArgs e)
         {
+            회복계열합계();
         }
 
         private void 캠프파이어_Click(object sender, EventArgs e)
@@ -1961,6 +2028,7 @@ namespace branoro
 
         private void 생명력최종AP_TextChanged(object sender, EventArgs e)
         {
+            회복계열합계();
         }
 
         private void 생명력_Click(object sender, EventArgs e)
@@ -1979,6 +2047,7 @@ namespace branoro
 
         private void 천옷최종AP_TextChanged(object sender, EventArgs e)
         {
+            장비계열합계();
         }
 
         private void 천옷수련_Click(object sender, EventArgs e)
@@ -1997,6 +2066,7 @@ namespace branoro
 
         private void 보조무기최종AP_TextChanged(object sender, EventArgs e)
         {
+            장비계열합계();
         }
 
         private void 보조무기_Click(object sender, EventArgs e)
@@ -2015,6 +2085,7 @@ namespace branoro
 
         private void 보우최종AP_TextChanged(object sender, EventArgs e)
         {
+            장비계열합계();
         }
 
         private void 보우마스터리_Click(object sender, EventArgs e)
@@ -2033,6 +2104,7 @@ namespace branoro
 
         private void 전투호흡최종AP_TextChanged(object sender, EventArgs e)
         {
+            회복계열합계();
         }
 
         private void 전투호흡_Click(object sender, EventArgs e)
@@ -2051,6 +2123,7 @@ namespace branoro
 
         private void 행불최종AP_TextChanged(object sender, EventArgs e)
         {
+            회복계열합계();
         }
 
         private void 행불버티기_Click(object sender, EventArgs e)
@@ -2069,6 +2142,7 @@ namespace branoro
 
         private void 스태최종AP_TextChanged(object sender, EventArgs e)
         {
+            회복계열합계();
         }
 
         private void 스태마스터리_Click(object sender, EventArgs e)
@@ -2087,6 +2161,7 @@ namespace branoro
 
         private void 중갑최종AP_TextChanged(object sender, EventArgs e)
         {
+            장비계열합계();
         }
 
         private void 중갑숙련_Click(object sender, EventArgs e)
@@ -2105,6 +2180,7 @@ namespace branoro
 
         private void 플레이트최종AP_TextChanged(object sender, EventArgs e)
         {
+            장비계열합계();
         }
 
         private void 플레이트_Click(object sender, EventArgs e)
@@ -2123,6 +2199,7 @@ namespace branoro
 
         private void 생포최종AP_TextChanged(object sender, EventArgs e)
         {
+            회복계열합계();
         }
 
         private void 생명력포션_Click(object sender, EventArgs e)
@@ -2141,6 +2218,7 @@ namespace branoro
 
         private void 경갑최종AP_TextChanged(object sender, EventArgs e)
         {
+            장비계열합계();
         }
 
         private void 경갑_Click(object sender, EventArgs e)
@@ -2159,6 +2237,7 @@ namespace branoro
 
         private void 무게최종AP_TextChanged(object sender, EventArgs e)
         {
+            장비계열합계();
         }
 
         private void 무게견디기_Click(object sender, EventArgs e)
@@ -2167,26 +2246,32 @@ namespace branoro
 
         private void 보우계열최종AP_TextChanged(object sender, EventArgs e)
         {
+            보우계열AP한눈에보기.Text = 보우계열최종AP.Text;
         }
 
         private void 공통스킬최종AP_TextChanged(object sender, EventArgs e)
         {
+            공통스킬AP한눈에보기.Text = 공통스킬최종AP.Text;
         }
 
         private void 수련계열최종AP_TextChanged(object sender, EventArgs e)
         {
+            수련스킬AP한눈에보기.Text = 수련계열최종AP.Text;
         }
 
         private void 회복계열최종AP_TextChanged(object sender, EventArgs e)
         {
+            회복계열AP한눈에보기.Text = 회복계열최종AP.Text;
         }
 
         private void 장비계열최종AP_TextChanged(object sender, EventArgs e)
         {
+            장비계열AP한눈에보기.Text = 장비계열최종AP.Text;
         }
 
         private void 총ap계산_Click(object sender, EventArgs e)
         {
+            총합계AP.Text = 합계(보우계열최종AP, 공통스킬최종AP, 수련계열최종AP, 회복계열최종AP, 장비계열최종AP).ToString();
         }
     }
 }
