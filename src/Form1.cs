@@ -79,6 +79,12 @@ namespace branoro
                 경갑최종AP, 무게최종AP).ToString();
         }
 
+        // 아이콘을 누르면 그 탭의 설명칸에 스킬 이름과, 다음 줄에 설명을 보인다
+        private void 스킬설명보기(TextBox 설명칸, Button 이름, Button 설명)
+        {
+            설명칸.Text = 이름.Text + Environment.NewLine + 설명.Text;
+        }
+
         //그레이트소드 탭 레이아웃
         private void InitializeComponentPart4()
         {
@@ -1444,6 +1450,7 @@ namespace branoro
 
         private void 연풍_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투스킬설명, button221, button220);
         }
 
         private void 파진AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1463,6 +1470,7 @@ namespace branoro
 
         private void 쓰러스트킥_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투스킬설명, button311, button310);
         }
 
         private void 밴딩샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1482,6 +1490,7 @@ namespace branoro
 
         private void 밴딩샷_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투스킬설명, button62, button61);
         }
 
         private void 서든플린치AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1501,6 +1510,7 @@ namespace branoro
 
         private void 서든플린치_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투스킬설명, button287, button286);
         }
 
         private void 듀얼링크AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1520,6 +1530,7 @@ namespace branoro
 
         private void 듀얼링크_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투스킬설명, button247, button246);
         }
 
         private void 센세이션AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1539,6 +1550,7 @@ namespace branoro
 
         private void 센세이션_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투스킬설명, button271, button270);
         }
 
         private void 밴드서포트AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1558,6 +1570,7 @@ namespace branoro
 
         private void 밴드서포트_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투스킬설명, button385, button386);
         }
 
         private void 섬격창AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1577,6 +1590,7 @@ namespace branoro
 
         private void 섬격창_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투스킬설명, button40, button38);
         }
 
         private void 일섬AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1596,6 +1610,7 @@ namespace branoro
 
         private void 활변형_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투스킬설명, button235, button234);
         }
 
         private void 매그넘샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1615,6 +1630,7 @@ namespace branoro
 
         private void 매그넘샷_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투스킬설명, button295, button294);
         }
 
         private void 애로우스톰AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1634,6 +1650,7 @@ namespace branoro
 
         private void 애로우스톰_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투스킬설명, button239, button238);
         }
 
         private void 멀티스나이핑AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1653,6 +1670,7 @@ namespace branoro
 
         private void 멀티스나이핑_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투스킬설명, button255, button254);
         }
 
         private void 인사이트AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1672,6 +1690,7 @@ namespace branoro
 
         private void 인사이트_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투스킬설명, button377, button378);
         }
 
         private void 거스팅볼트AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1691,6 +1710,7 @@ namespace branoro
 
         private void 거스팅볼트_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투스킬설명, button324, button323);
         }
 
         private void 고정샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1710,6 +1730,7 @@ namespace branoro
 
         private void 고정샷_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투스킬설명, button223, button222);
         }
 
         private void 스핀킥AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1729,6 +1750,7 @@ namespace branoro
 
         private void 스핀킥_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투스킬설명, button303, button302);
         }
 
         private void 마운팅AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1748,6 +1770,7 @@ namespace branoro
 
         private void 마운팅_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투스킬설명, button75, button73);
         }
 
         private void 와이어AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1767,6 +1790,7 @@ namespace branoro
 
         private void 와이어회피_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투스킬설명, button263, button262);
         }
 
         private void 스핀스매시AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1786,6 +1810,7 @@ namespace branoro
 
         private void 스핀스매시_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투스킬설명, button361, button343);
         }
 
         private void 컴뱃AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1805,6 +1830,7 @@ namespace branoro
 
         private void 컴뱃마스터리_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투공통수련스킬설명, button208, button209);
         }
 
         private void 디펜스AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1824,6 +1850,7 @@ namespace branoro
 
         private void 디펜스_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투공통수련스킬설명, button215, button210);
         }
 
         private void 메디테이션AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1843,6 +1870,7 @@ namespace branoro
 
         private void 메디테이션_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투공통수련스킬설명, button120, button121);
         }
 
         private void 근성훈련AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1862,6 +1890,7 @@ namespace branoro
 
         private void 근성훈련_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투공통수련스킬설명, button126, button127);
         }
 
         private void 크리AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1881,6 +1910,7 @@ namespace branoro
 
         private void 크리_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투공통수련스킬설명, button340, button339);
         }
 
         private void 스매시AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1900,6 +1930,7 @@ namespace branoro
 
         private void 스매시_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투공통수련스킬설명, button332, button331);
         }
 
         private void 지능개발AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1919,6 +1950,7 @@ namespace branoro
 
         private void 지능개발_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투공통수련스킬설명, button135, button136);
         }
 
         private void 완력훈련AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1938,6 +1970,7 @@ namespace branoro
 
         private void 완력훈련_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투공통수련스킬설명, button143, button144);
         }
 
         private void 스톤스킨AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1957,6 +1990,7 @@ namespace branoro
 
         private void 스톤스킨_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투공통수련스킬설명, button401, button402);
         }
 
         private void 민첩훈련AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1976,6 +2010,7 @@ namespace branoro
 
         private void 민첩훈련_Click(object sender, EventArgs e)
         {
+            스킬설명보기(전투공통수련스킬설명, button409, button410);
         }
 
         private void 서서버티기AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -1995,6 +2030,7 @@ namespace branoro
 
         private void 서서버티기_Click(object sender, EventArgs e)
         {
+            스킬설명보기(회복장비스킬, button159, button160);
         }
 
         private void 캠파AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -2014,6 +2050,7 @@ namespace branoro
 
         private void 캠프파이어_Click(object sender, EventArgs e)
         {
+            스킬설명보기(회복장비스킬, button168, button169);
         }
 
         private void 생명력AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -2033,6 +2070,7 @@ namespace branoro
 
         private void 생명력_Click(object sender, EventArgs e)
         {
+            스킬설명보기(회복장비스킬, button194, button195);
         }
 
         private void 천옷AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -2052,6 +2090,7 @@ namespace branoro
 
         private void 천옷수련_Click(object sender, EventArgs e)
         {
+            스킬설명보기(회복장비스킬, button413, button414);
         }
 
         private void 보조무기AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -2071,6 +2110,7 @@ namespace branoro
 
         private void 보조무기_Click(object sender, EventArgs e)
         {
+            스킬설명보기(회복장비스킬, button437, button438);
         }
 
         private void 보우AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -2090,6 +2130,7 @@ namespace branoro
 
         private void 보우마스터리_Click(object sender, EventArgs e)
         {
+            스킬설명보기(회복장비스킬, button445, button446);
         }
 
         private void 전투호흡AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -2109,6 +2150,7 @@ namespace branoro
 
         private void 전투호흡_Click(object sender, EventArgs e)
         {
+            스킬설명보기(회복장비스킬, button184, button185);
         }
 
         private void 행불AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -2128,6 +2170,7 @@ namespace branoro
 
         private void 행불버티기_Click(object sender, EventArgs e)
         {
+            스킬설명보기(회복장비스킬, button176, button177);
         }
 
         private void 스태AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -2147,6 +2190,7 @@ namespace branoro
 
         private void 스태마스터리_Click(object sender, EventArgs e)
         {
+            스킬설명보기(회복장비스킬, button202, button203);
         }
 
         private void 중갑AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -2166,6 +2210,7 @@ namespace branoro
 
         private void 중갑숙련_Click(object sender, EventArgs e)
         {
+            스킬설명보기(회복장비스킬, button421, button422);
         }
 
         private void 플레이트AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -2185,6 +2230,7 @@ namespace branoro
 
         private void 플레이트_Click(object sender, EventArgs e)
         {
+            스킬설명보기(회복장비스킬, button453, button454);
         }
 
         private void 생포AP선택_SelectedIndexChanged_1(object sender, EventArgs e)
@@ -2204,6 +2250,7 @@ namespace branoro
 
         private void 생명력포션_Click(object sender, EventArgs e)
         {
+            스킬설명보기(회복장비스킬, button213, button214);
         }
 
         private void 경갑AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -2223,6 +2270,7 @@ namespace branoro
 
         private void 경갑_Click(object sender, EventArgs e)
         {
+            스킬설명보기(회복장비스킬, button429, button430);
         }
 
         private void 무게AP선택_SelectedIndexChanged(object sender, EventArgs e)
@@ -2242,6 +2290,7 @@ namespace branoro
 
         private void 무게견디기_Click(object sender, EventArgs e)
         {
+            스킬설명보기(회복장비스킬, button461, button462);
         }
 
         private void 보우계열최종AP_TextChanged(object sender, EventArgs e)

@@ -153,5 +153,64 @@ namespace branoro.Tests
                 Assert.Equal("35", 찾기<TextBox>(폼, "총합계AP").Text);
             }
         }
+
+        // 줄마다: 아이콘, 이름 버튼, 설명 버튼, 탭의 설명칸
+        public static readonly object[][] 아이콘들 =
+        {
+            new object[] { "연풍", "button221", "button220", "전투스킬설명" },
+            new object[] { "쓰러스트킥", "button311", "button310", "전투스킬설명" },
+            new object[] { "밴딩샷", "button62", "button61", "전투스킬설명" },
+            new object[] { "서든플린치", "button287", "button286", "전투스킬설명" },
+            new object[] { "듀얼링크", "button247", "button246", "전투스킬설명" },
+            new object[] { "센세이션", "button271", "button270", "전투스킬설명" },
+            new object[] { "밴드서포트", "button385", "button386", "전투스킬설명" },
+            new object[] { "섬격창", "button40", "button38", "전투스킬설명" },
+            new object[] { "활변형", "button235", "button234", "전투스킬설명" },
+            new object[] { "매그넘샷", "button295", "button294", "전투스킬설명" },
+            new object[] { "애로우스톰", "button239", "button238", "전투스킬설명" },
+            new object[] { "신월", "button255", "button254", "전투스킬설명" },
+            new object[] { "인사이트", "button377", "button378", "전투스킬설명" },
+            new object[] { "거스팅볼트", "button324", "button323", "전투스킬설명" },
+            new object[] { "고정샷", "button223", "button222", "전투스킬설명" },
+            new object[] { "스핀킥", "button303", "button302", "전투스킬설명" },
+            new object[] { "마운팅", "button75", "button73", "전투스킬설명" },
+            new object[] { "와이어회피", "button263", "button262", "전투스킬설명" },
+            new object[] { "스핀스매시", "button361", "button343", "전투스킬설명" },
+            new object[] { "컴뱃마스터리", "button208", "button209", "전투공통수련스킬설명" },
+            new object[] { "디펜스", "button215", "button210", "전투공통수련스킬설명" },
+            new object[] { "메디테이션", "button120", "button121", "전투공통수련스킬설명" },
+            new object[] { "근성훈련", "button126", "button127", "전투공통수련스킬설명" },
+            new object[] { "크리", "button340", "button339", "전투공통수련스킬설명" },
+            new object[] { "스매시", "button332", "button331", "전투공통수련스킬설명" },
+            new object[] { "지능개발", "button135", "button136", "전투공통수련스킬설명" },
+            new object[] { "완력훈련", "button143", "button144", "전투공통수련스킬설명" },
+            new object[] { "스톤스킨", "button401", "button402", "전투공통수련스킬설명" },
+            new object[] { "민첩훈련", "button409", "button410", "전투공통수련스킬설명" },
+            new object[] { "서서버티기", "button159", "button160", "회복장비스킬" },
+            new object[] { "캠프파이어", "button168", "button169", "회복장비스킬" },
+            new object[] { "생명력", "button194", "button195", "회복장비스킬" },
+            new object[] { "천옷수련", "button413", "button414", "회복장비스킬" },
+            new object[] { "보조무기", "button437", "button438", "회복장비스킬" },
+            new object[] { "보우마스터리", "button445", "button446", "회복장비스킬" },
+            new object[] { "전투호흡", "button184", "button185", "회복장비스킬" },
+            new object[] { "행불버티기", "button176", "button177", "회복장비스킬" },
+            new object[] { "스태마스터리", "button202", "button203", "회복장비스킬" },
+            new object[] { "중갑숙련", "button421", "button422", "회복장비스킬" },
+            new object[] { "플레이트", "button453", "button454", "회복장비스킬" },
+            new object[] { "생명력포션", "button213", "button214", "회복장비스킬" },
+            new object[] { "경갑", "button429", "button430", "회복장비스킬" },
+            new object[] { "무게견디기", "button461", "button462", "회복장비스킬" },
+        };
+
+        [Theory]
+        [MemberData(nameof(아이콘들))]
+        public void 아이콘을_누르면_탭의_설명칸에_스킬_이름과_설명이_보인다(string 아이콘, string 이름, string 설명, string 설명칸)
+        {
+            using (var 폼 = new Form1())
+            {
+                클릭(찾기<PictureBox>(폼, 아이콘));
+                Assert.Equal(찾기<Button>(폼, 이름).Text + Environment.NewLine + 찾기<Button>(폼, 설명).Text, 찾기<TextBox>(폼, 설명칸).Text);
+            }
+        }
     }
 }
