@@ -200,26 +200,6 @@ namespace branoro
             this.전투호흡유저누적AP.TabIndex = 981;
             this.전투호흡유저누적AP.Text = "0";
             this.전투호흡유저누적AP.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.tabPage4.Controls.Add(this.button153);
-            this.tabPage4.Controls.Add(this.button154);
-            this.tabPage4.Controls.Add(this.button161);
-            this.tabPage4.Controls.Add(this.button162);
-            this.tabPage4.Controls.Add(this.button163);
-            this.tabPage4.Controls.Add(this.button165);
-            this.tabPage4.Controls.Add(this.button166);
-            this.tabPage4.Controls.Add(this.button167);
-            this.tabPage4.Controls.Add(this.button168);
-            this.tabPage4.Controls.Add(this.button169);
-            this.tabPage4.Controls.Add(this.캠파유저누적AP);
-            this.tabPage4.Controls.Add(this.button178);
-            this.tabPage4.Controls.Add(this.button179);
-            this.tabPage4.Controls.Add(this.button180);
-            this.tabPage4.Controls.Add(this.button181);
-            this.tabPage4.Controls.Add(this.button182);
-            this.tabPage4.Controls.Add(this.button183);
-            this.tabPage4.Controls.Add(this.button184);
-            this.tabPage4.Controls.Add(this.button185);
-            this.tabPage4.Controls.Add(this.전투호흡유저누적AP);
             // 
             // 로고영역
             // 
