@@ -234,7 +234,7 @@ namespace branoro
             this.한계초월AP선택.Name = "한계초월AP선택";
             this.한계초월AP선택.Size = new Size(61, 20);
             this.한계초월AP선택.TabIndex = 206;
-            this.한계초월AP선택.SelectedIndexChanged += new EventHandler(this.밴드서포트AP선택_SelectedIndexChanged);
+            this.한계초월AP선택.SelectedIndexChanged += new EventHandler(this.한계초월AP선택_SelectedIndexChanged);
 
             //섬격창유저누적AP
             this.섬격창유저누적AP.Location = new Point(730, 90);
@@ -292,7 +292,7 @@ namespace branoro
             this.만월AP선택.Name = "만월AP선택";
             this.만월AP선택.Size = new Size(59, 20);
             this.만월AP선택.TabIndex = 188;
-            this.만월AP선택.SelectedIndexChanged += new EventHandler(this.스핀스매시AP선택_SelectedIndexChanged);
+            this.만월AP선택.SelectedIndexChanged += new EventHandler(this.만월AP선택_SelectedIndexChanged);
 
             //button29
             this.button29.Location = new Point(470, 70);
@@ -312,7 +312,7 @@ namespace branoro
             this.광폭화AP선택.Name = "광폭화AP선택";
             this.광폭화AP선택.Size = new Size(57, 20);
             this.광폭화AP선택.TabIndex = 200;
-            this.광폭화AP선택.SelectedIndexChanged += new EventHandler(this.인사이트AP선택_SelectedIndexChanged);
+            this.광폭화AP선택.SelectedIndexChanged += new EventHandler(this.광폭화AP선택_SelectedIndexChanged);
 
             //button31
             this.button31.Location = new Point(787, 71);
@@ -592,7 +592,7 @@ namespace branoro
             this.절명AP선택.Name = "절명AP선택";
             this.절명AP선택.Size = new Size(60, 20);
             this.절명AP선택.TabIndex = 104;
-            this.절명AP선택.SelectedIndexChanged += new EventHandler(this.거스팅볼트AP선택_SelectedIndexChanged);
+            this.절명AP선택.SelectedIndexChanged += new EventHandler(this.절명AP선택_SelectedIndexChanged);
 
             //button296
             this.button296.Location = new Point(1008, 231);
@@ -1405,7 +1405,7 @@ namespace branoro
             this.맹습AP선택.Name = "맹습AP선택";
             this.맹습AP선택.Size = new Size(60, 20);
             this.맹습AP선택.TabIndex = 92;
-            this.맹습AP선택.SelectedIndexChanged += new EventHandler(this.센세이션AP선택_SelectedIndexChanged);
+            this.맹습AP선택.SelectedIndexChanged += new EventHandler(this.맹습AP선택_SelectedIndexChanged);
 
             //button243
             this.button243.Location = new Point(367, 395);
@@ -1433,7 +1433,7 @@ namespace branoro
             this.button244.TabIndex = 516;
         }
 
-        private void 연풍AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        private void 공격연쇄AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             선택랭크변경(공격연쇄AP선택, 연풍AP, 연풍선택AP, 연풍누적AP, 연풍유저누적AP, 연풍최종AP);
         }
@@ -1443,7 +1443,7 @@ namespace branoro
             누적랭크변경(연풍선택AP, 연풍누적AP, 연풍유저누적AP, 연풍최종AP);
         }
 
-        private void 무빙샷최종AP_TextChanged(object sender, EventArgs e)
+        private void 연풍최종AP_TextChanged(object sender, EventArgs e)
         {
             보우계열합계();
         }
@@ -1453,7 +1453,7 @@ namespace branoro
             스킬설명보기(전투스킬설명, button221, button220);
         }
 
-        private void 파진AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        private void 봉쇄AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             선택랭크변경(봉쇄AP선택, 파진AP, 파진선택AP, 파진누적AP, 파진유저누적AP, 파진최종AP);
         }
@@ -1463,7 +1463,7 @@ namespace branoro
             누적랭크변경(파진선택AP, 파진누적AP, 파진유저누적AP, 파진최종AP);
         }
 
-        private void 쓰러스트킥최종AP_TextChanged(object sender, EventArgs e)
+        private void 파진최종AP_TextChanged(object sender, EventArgs e)
         {
             보우계열합계();
         }
@@ -1473,7 +1473,7 @@ namespace branoro
             스킬설명보기(전투스킬설명, button311, button310);
         }
 
-        private void 밴딩샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        private void 기합베기AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             선택랭크변경(기합베기AP선택, 밴딩샷AP, 밴딩샷선택AP, 밴딩샷누적AP, 밴딩샷유저누적AP, 밴딩샷최종AP);
         }
@@ -1493,7 +1493,7 @@ namespace branoro
             스킬설명보기(전투스킬설명, button62, button61);
         }
 
-        private void 서든플린치AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        private void 붕괴AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             선택랭크변경(붕괴AP선택, 서든플린치AP, 서든플린치선택AP, 서든플린치누적AP, 서든플린치유저누적AP, 서든플린치최종AP);
         }
@@ -1513,7 +1513,7 @@ namespace branoro
             스킬설명보기(전투스킬설명, button287, button286);
         }
 
-        private void 듀얼링크AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        private void 필살의일격AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             선택랭크변경(필살의일격AP선택, 듀얼링크AP, 듀얼링크선택AP, 듀얼링크누적AP, 듀얼링크유저누적AP, 듀얼링크최종AP);
         }
@@ -1533,7 +1533,7 @@ namespace branoro
             스킬설명보기(전투스킬설명, button247, button246);
         }
 
-        private void 센세이션AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        private void 맹습AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             선택랭크변경(맹습AP선택, 센세이션AP, 센세이션선택AP, 센세이션누적AP, 센세이션유저누적AP, 센세이션최종AP);
         }
@@ -1553,7 +1553,7 @@ namespace branoro
             스킬설명보기(전투스킬설명, button271, button270);
         }
 
-        private void 밴드서포트AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        private void 한계초월AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             선택랭크변경(한계초월AP선택, 밴드서포트AP, 밴드서포트선택AP, 밴드서포트누적AP, 밴드서포트유저누적AP, 밴드서포트최종AP);
         }
@@ -1573,7 +1573,7 @@ namespace branoro
             스킬설명보기(전투스킬설명, button385, button386);
         }
 
-        private void 섬격창AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        private void 철벽AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             선택랭크변경(철벽AP선택, 섬격창AP, 섬격창선택AP, 섬격창누적AP, 섬격창유저누적AP, 섬격창최종AP);
         }
@@ -1583,7 +1583,7 @@ namespace branoro
             누적랭크변경(섬격창선택AP, 섬격창누적AP, 섬격창유저누적AP, 섬격창최종AP);
         }
 
-        private void 속사최종AP_TextChanged(object sender, EventArgs e)
+        private void 섬격창최종AP_TextChanged(object sender, EventArgs e)
         {
             보우계열합계();
         }
@@ -1593,7 +1593,7 @@ namespace branoro
             스킬설명보기(전투스킬설명, button40, button38);
         }
 
-        private void 일섬AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        private void 심판AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             선택랭크변경(심판AP선택, 일섬AP, 일섬선택AP, 일섬누적AP, 일섬유저누적AP, 일섬최종AP);
         }
@@ -1603,7 +1603,7 @@ namespace branoro
             누적랭크변경(일섬선택AP, 일섬누적AP, 일섬유저누적AP, 일섬최종AP);
         }
 
-        private void 활변형최종AP_TextChanged(object sender, EventArgs e)
+        private void 일섬최종AP_TextChanged(object sender, EventArgs e)
         {
             보우계열합계();
         }
@@ -1613,7 +1613,7 @@ namespace branoro
             스킬설명보기(전투스킬설명, button235, button234);
         }
 
-        private void 매그넘샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        private void 공격쳐내기AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             선택랭크변경(공격쳐내기AP선택, 매그넘샷AP, 매그넘샷선택AP, 매그넘샷누적AP, 매그넘샷유저누적AP, 매그넘샷최종AP);
         }
@@ -1633,7 +1633,7 @@ namespace branoro
             스킬설명보기(전투스킬설명, button295, button294);
         }
 
-        private void 애로우스톰AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        private void 처형AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             선택랭크변경(처형AP선택, 애로우스톰AP, 애로우스톰선택AP, 애로우스톰누적AP, 애로우스톰유저누적AP, 애로우스톰최종AP);
         }
@@ -1653,7 +1653,7 @@ namespace branoro
             스킬설명보기(전투스킬설명, button239, button238);
         }
 
-        private void 멀티스나이핑AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        private void 신월AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             선택랭크변경(신월AP선택, 멀티스나이핑AP, 멀티스나이핑선택AP, 멀티스나이핑누적AP, 멀티스나이핑유저누적AP, 멀티스나이핑최종AP);
         }
@@ -1668,12 +1668,12 @@ namespace branoro
             보우계열합계();
         }
 
-        private void 멀티스나이핑_Click(object sender, EventArgs e)
+        private void 신월_Click(object sender, EventArgs e)
         {
             스킬설명보기(전투스킬설명, button255, button254);
         }
 
-        private void 인사이트AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        private void 광폭화AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             선택랭크변경(광폭화AP선택, 인사이트AP, 인사이트선택AP, 인사이트누적AP, 인사이트유저누적AP, 인사이트최종AP);
         }
@@ -1693,7 +1693,7 @@ namespace branoro
             스킬설명보기(전투스킬설명, button377, button378);
         }
 
-        private void 거스팅볼트AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        private void 절명AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             선택랭크변경(절명AP선택, 거스팅볼트AP, 거스팅볼트선택AP, 거스팅볼트누적AP, 거스팅볼트유저누적AP, 거스팅볼트최종AP);
         }
@@ -1713,7 +1713,7 @@ namespace branoro
             스킬설명보기(전투스킬설명, button324, button323);
         }
 
-        private void 고정샷AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        private void 돌격AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             선택랭크변경(돌격AP선택, 고정샷AP, 고정샷선택AP, 고정샷누적AP, 고정샷유저누적AP, 고정샷최종AP);
         }
@@ -1733,7 +1733,7 @@ namespace branoro
             스킬설명보기(전투스킬설명, button223, button222);
         }
 
-        private void 스핀킥AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        private void 복수AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             선택랭크변경(복수AP선택, 스핀킥AP, 스핀킥선택AP, 스핀킥누적AP, 스핀킥유저누적AP, 스핀킥최종AP);
         }
@@ -1753,7 +1753,7 @@ namespace branoro
             스킬설명보기(전투스킬설명, button303, button302);
         }
 
-        private void 마운팅AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        private void 소용돌이AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             선택랭크변경(소용돌이AP선택, 마운팅AP, 마운팅선택AP, 마운팅누적AP, 마운팅유저누적AP, 마운팅최종AP);
         }
@@ -1773,7 +1773,7 @@ namespace branoro
             스킬설명보기(전투스킬설명, button75, button73);
         }
 
-        private void 와이어AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        private void 학살AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             선택랭크변경(학살AP선택, 와이어회피AP, 와이어회피선택AP, 와이어회피누적AP, 와이어회피유저누적AP, 와이어회피최종AP);
         }
@@ -1793,7 +1793,7 @@ namespace branoro
             스킬설명보기(전투스킬설명, button263, button262);
         }
 
-        private void 스핀스매시AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        private void 만월AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             선택랭크변경(만월AP선택, 스핀스매시AP, 스핀스매시선택AP, 스핀스매시누적AP, 스핀스매시유저누적AP, 스핀스매시최종AP);
         }
@@ -2113,7 +2113,7 @@ namespace branoro
             스킬설명보기(회복장비스킬, button437, button438);
         }
 
-        private void 보우AP선택_SelectedIndexChanged(object sender, EventArgs e)
+        private void 배틀글레이브AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             선택랭크변경(배틀글레이브AP선택, 보우AP, 보우선택AP, 보우누적AP, 보우유저누적AP, 보우최종AP);
         }
@@ -2233,7 +2233,7 @@ namespace branoro
             스킬설명보기(회복장비스킬, button453, button454);
         }
 
-        private void 생포AP선택_SelectedIndexChanged_1(object sender, EventArgs e)
+        private void 생포AP선택_SelectedIndexChanged(object sender, EventArgs e)
         {
             선택랭크변경(생포AP선택, 생포AP, 생포선택AP, 생포누적AP, 생포유저누적AP, 생포최종AP);
         }

@@ -402,7 +402,7 @@ namespace branoro
             this.일섬최종AP.TabIndex = 253;
             this.일섬최종AP.Text = "0";
             this.일섬최종AP.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.일섬최종AP.TextChanged += new System.EventHandler(this.활변형최종AP_TextChanged);
+            this.일섬최종AP.TextChanged += new System.EventHandler(this.일섬최종AP_TextChanged);
             this.듀얼링크최종AP.Location = new System.Drawing.Point(368, 417);
             this.듀얼링크최종AP.Name = "듀얼링크최종AP";
             this.듀얼링크최종AP.ReadOnly = true;
@@ -489,7 +489,7 @@ namespace branoro
             this.심판AP선택.Name = "심판AP선택";
             this.심판AP선택.Size = new System.Drawing.Size(57, 20);
             this.심판AP선택.TabIndex = 48;
-            this.심판AP선택.SelectedIndexChanged += new System.EventHandler(this.일섬AP선택_SelectedIndexChanged);
+            this.심판AP선택.SelectedIndexChanged += new System.EventHandler(this.심판AP선택_SelectedIndexChanged);
             // 
             // 밴딩샷
             // 
@@ -520,7 +520,7 @@ namespace branoro
             this.기합베기AP선택.Name = "기합베기AP선택";
             this.기합베기AP선택.Size = new System.Drawing.Size(62, 20);
             this.기합베기AP선택.TabIndex = 54;
-            this.기합베기AP선택.SelectedIndexChanged += new System.EventHandler(this.밴딩샷AP선택_SelectedIndexChanged);
+            this.기합베기AP선택.SelectedIndexChanged += new System.EventHandler(this.기합베기AP선택_SelectedIndexChanged);
             // 
             // 마운팅
             // 
@@ -551,7 +551,7 @@ namespace branoro
             this.소용돌이AP선택.Name = "소용돌이AP선택";
             this.소용돌이AP선택.Size = new System.Drawing.Size(60, 20);
             this.소용돌이AP선택.TabIndex = 60;
-            this.소용돌이AP선택.SelectedIndexChanged += new System.EventHandler(this.마운팅AP선택_SelectedIndexChanged);
+            this.소용돌이AP선택.SelectedIndexChanged += new System.EventHandler(this.소용돌이AP선택_SelectedIndexChanged);
             // 
             // 애로우스톰
             // 
@@ -582,7 +582,7 @@ namespace branoro
             this.처형AP선택.Name = "처형AP선택";
             this.처형AP선택.Size = new System.Drawing.Size(59, 20);
             this.처형AP선택.TabIndex = 66;
-            this.처형AP선택.SelectedIndexChanged += new System.EventHandler(this.애로우스톰AP선택_SelectedIndexChanged);
+            this.처형AP선택.SelectedIndexChanged += new System.EventHandler(this.처형AP선택_SelectedIndexChanged);
             // 
             // 듀얼링크
             // 
@@ -613,7 +613,7 @@ namespace branoro
             this.필살의일격AP선택.Name = "필살의일격AP선택";
             this.필살의일격AP선택.Size = new System.Drawing.Size(60, 20);
             this.필살의일격AP선택.TabIndex = 110;
-            this.필살의일격AP선택.SelectedIndexChanged += new System.EventHandler(this.듀얼링크AP선택_SelectedIndexChanged);
+            this.필살의일격AP선택.SelectedIndexChanged += new System.EventHandler(this.필살의일격AP선택_SelectedIndexChanged);
             // 
             // 일섬누적AP
             // 
@@ -1102,7 +1102,7 @@ namespace branoro
             this.파진최종AP.TabIndex = 295;
             this.파진최종AP.Text = "0";
             this.파진최종AP.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.파진최종AP.TextChanged += new System.EventHandler(this.쓰러스트킥최종AP_TextChanged);
+            this.파진최종AP.TextChanged += new System.EventHandler(this.파진최종AP_TextChanged);
             // 
             // 연풍선택AP
             // 
@@ -1131,7 +1131,7 @@ namespace branoro
             this.연풍최종AP.TabIndex = 241;
             this.연풍최종AP.Text = "0";
             this.연풍최종AP.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.연풍최종AP.TextChanged += new System.EventHandler(this.무빙샷최종AP_TextChanged);
+            this.연풍최종AP.TextChanged += new System.EventHandler(this.연풍최종AP_TextChanged);
             // 
             // 섬격창최종AP
             // 
@@ -1142,7 +1142,7 @@ namespace branoro
             this.섬격창최종AP.TabIndex = 289;
             this.섬격창최종AP.Text = "0";
             this.섬격창최종AP.TextAlign = System.Windows.Forms.HorizontalAlignment.Right;
-            this.섬격창최종AP.TextChanged += new System.EventHandler(this.속사최종AP_TextChanged);
+            this.섬격창최종AP.TextChanged += new System.EventHandler(this.섬격창최종AP_TextChanged);
             // 
             // 고정샷선택AP
             // 
@@ -1206,7 +1206,7 @@ namespace branoro
             this.공격연쇄AP선택.Name = "공격연쇄AP선택";
             this.공격연쇄AP선택.Size = new System.Drawing.Size(62, 20);
             this.공격연쇄AP선택.TabIndex = 36;
-            this.공격연쇄AP선택.SelectedIndexChanged += new System.EventHandler(this.연풍AP선택_SelectedIndexChanged);
+            this.공격연쇄AP선택.SelectedIndexChanged += new System.EventHandler(this.공격연쇄AP선택_SelectedIndexChanged);
             // 
             // 고정샷
             // 
@@ -1237,7 +1237,7 @@ namespace branoro
             this.돌격AP선택.Name = "돌격AP선택";
             this.돌격AP선택.Size = new System.Drawing.Size(60, 20);
             this.돌격AP선택.TabIndex = 42;
-            this.돌격AP선택.SelectedIndexChanged += new System.EventHandler(this.고정샷AP선택_SelectedIndexChanged);
+            this.돌격AP선택.SelectedIndexChanged += new System.EventHandler(this.돌격AP선택_SelectedIndexChanged);
             // 
             // button24
             // 
@@ -1277,7 +1277,7 @@ namespace branoro
             this.붕괴AP선택.Name = "붕괴AP선택";
             this.붕괴AP선택.Size = new System.Drawing.Size(60, 20);
             this.붕괴AP선택.TabIndex = 122;
-            this.붕괴AP선택.SelectedIndexChanged += new System.EventHandler(this.서든플린치AP선택_SelectedIndexChanged);
+            this.붕괴AP선택.SelectedIndexChanged += new System.EventHandler(this.붕괴AP선택_SelectedIndexChanged);
             // 
             // 와이어회피
             // 
@@ -1308,7 +1308,7 @@ namespace branoro
             this.학살AP선택.Name = "학살AP선택";
             this.학살AP선택.Size = new System.Drawing.Size(60, 20);
             this.학살AP선택.TabIndex = 128;
-            this.학살AP선택.SelectedIndexChanged += new System.EventHandler(this.와이어AP선택_SelectedIndexChanged);
+            this.학살AP선택.SelectedIndexChanged += new System.EventHandler(this.학살AP선택_SelectedIndexChanged);
             // 
             // 신월
             // 
@@ -1320,7 +1320,7 @@ namespace branoro
             this.신월.SizeMode = System.Windows.Forms.PictureBoxSizeMode.AutoSize;
             this.신월.TabIndex = 133;
             this.신월.TabStop = false;
-            this.신월.Click += new System.EventHandler(this.멀티스나이핑_Click);
+            this.신월.Click += new System.EventHandler(this.신월_Click);
             // 
             // 신월AP선택
             // 
@@ -1339,7 +1339,7 @@ namespace branoro
             this.신월AP선택.Name = "신월AP선택";
             this.신월AP선택.Size = new System.Drawing.Size(60, 20);
             this.신월AP선택.TabIndex = 134;
-            this.신월AP선택.SelectedIndexChanged += new System.EventHandler(this.멀티스나이핑AP선택_SelectedIndexChanged);
+            this.신월AP선택.SelectedIndexChanged += new System.EventHandler(this.신월AP선택_SelectedIndexChanged);
             // 
             // 섬격창
             // 
@@ -1370,7 +1370,7 @@ namespace branoro
             this.철벽AP선택.Name = "철벽AP선택";
             this.철벽AP선택.Size = new System.Drawing.Size(60, 20);
             this.철벽AP선택.TabIndex = 158;
-            this.철벽AP선택.SelectedIndexChanged += new System.EventHandler(this.섬격창AP선택_SelectedIndexChanged);
+            this.철벽AP선택.SelectedIndexChanged += new System.EventHandler(this.철벽AP선택_SelectedIndexChanged);
             // 
             // 쓰러스트킥
             // 
@@ -1401,7 +1401,7 @@ namespace branoro
             this.봉쇄AP선택.Name = "봉쇄AP선택";
             this.봉쇄AP선택.Size = new System.Drawing.Size(60, 20);
             this.봉쇄AP선택.TabIndex = 164;
-            this.봉쇄AP선택.SelectedIndexChanged += new System.EventHandler(this.파진AP선택_SelectedIndexChanged);
+            this.봉쇄AP선택.SelectedIndexChanged += new System.EventHandler(this.봉쇄AP선택_SelectedIndexChanged);
             // 
             // 스핀킥
             // 
@@ -1432,7 +1432,7 @@ namespace branoro
             this.복수AP선택.Name = "복수AP선택";
             this.복수AP선택.Size = new System.Drawing.Size(60, 20);
             this.복수AP선택.TabIndex = 170;
-            this.복수AP선택.SelectedIndexChanged += new System.EventHandler(this.스핀킥AP선택_SelectedIndexChanged);
+            this.복수AP선택.SelectedIndexChanged += new System.EventHandler(this.복수AP선택_SelectedIndexChanged);
             // 
             // 매그넘샷
             // 
@@ -1463,7 +1463,7 @@ namespace branoro
             this.공격쳐내기AP선택.Name = "공격쳐내기AP선택";
             this.공격쳐내기AP선택.Size = new System.Drawing.Size(60, 20);
             this.공격쳐내기AP선택.TabIndex = 176;
-            this.공격쳐내기AP선택.SelectedIndexChanged += new System.EventHandler(this.매그넘샷AP선택_SelectedIndexChanged);
+            this.공격쳐내기AP선택.SelectedIndexChanged += new System.EventHandler(this.공격쳐내기AP선택_SelectedIndexChanged);
             // 
             // 멀티스나이핑누적AP
             // 

@@ -92,7 +92,7 @@ namespace branoro
             this.생포AP선택.Name = "생포AP선택";
             this.생포AP선택.Size = new System.Drawing.Size(56, 20);
             this.생포AP선택.TabIndex = 638;
-            this.생포AP선택.SelectedIndexChanged += new System.EventHandler(this.생포AP선택_SelectedIndexChanged_1);
+            this.생포AP선택.SelectedIndexChanged += new System.EventHandler(this.생포AP선택_SelectedIndexChanged);
             // 
             // 생포누적AP
             // 
@@ -1125,7 +1125,7 @@ namespace branoro
             this.배틀글레이브AP선택.Name = "배틀글레이브AP선택";
             this.배틀글레이브AP선택.Size = new System.Drawing.Size(84, 20);
             this.배틀글레이브AP선택.TabIndex = 492;
-            this.배틀글레이브AP선택.SelectedIndexChanged += new System.EventHandler(this.보우AP선택_SelectedIndexChanged);
+            this.배틀글레이브AP선택.SelectedIndexChanged += new System.EventHandler(this.배틀글레이브AP선택_SelectedIndexChanged);
             // 
             // 보우누적AP
             // 
